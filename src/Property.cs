@@ -1,0 +1,6 @@
+namespace ALBELOR.Persist
+{
+   public class Property
+   {
+   }
+}
